@@ -45,4 +45,16 @@ namespace WindowWebUrl.My
 
         private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings())));
     }
+
+    internal static class MySettingsProperty
+    {
+
+        internal static global::WindowWebUrl.My.MySettings Settings
+        {
+            get
+            {
+                return global::WindowWebUrl.My.MySettings.Default;
+            }
+        }
+    }
 }
