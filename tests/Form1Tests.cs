@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -34,6 +36,25 @@ namespace WindowWebUrl.Tests
             Assert.Equal("WWW.npage.de", address);
             Assert.Equal("Look Click", look);
             Assert.Empty(Application.OpenForms);
+        }
+
+        [Fact]
+        public void LookClickStartsOriginel()
+        {
+            File.Delete("Originel.log");
+            using (Form form = new Form1())
+            {
+                Menu(form, "Originel").DropDownItems.Cast<ToolStripItem>().Single(item => item.Text == "Look Click").PerformClick();
+            }
+
+            string log = "";
+            for (int i = 0; i < 100 && !log.Contains("Originel.exe started"); i++)
+            {
+                Thread.Sleep(100);
+                if (File.Exists("Originel.log"))
+                    log = File.ReadAllText("Originel.log");
+            }
+            Assert.Contains("Originel.exe started", log);
         }
     }
 }
