@@ -15,7 +15,7 @@ namespace WindowWebUrl.Tests
         }
 
         [Fact]
-        public void StartOpensForm1OnItsHomePageWithBothMenusAndEndsWhenItCloses()
+        public void StartOpensForm1WithBothMenusAndEndsWhenItCloses()
         {
             string title = null, address = null, look = null;
             EventHandler onIdle = null;

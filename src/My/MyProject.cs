@@ -16,7 +16,7 @@ namespace WindowWebUrl.My
         }
     }
 
-    internal partial class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase
+    internal class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase
     {
 
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
