@@ -117,16 +117,15 @@ namespace WindowWebUrl
             [MethodImpl(MethodImplOptions.Synchronized), System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                System.EventHandler value_Click = new System.EventHandler(ToolStripTextBox2_Click);
                 if (_ToolStripTextBox2 != null)
                 {
-                    _ToolStripTextBox2.Click -= value_Click;
+                    _ToolStripTextBox2.Click -= ToolStripTextBox2_Click;
                 }
 
                 _ToolStripTextBox2 = value;
                 if (_ToolStripTextBox2 != null)
                 {
-                    _ToolStripTextBox2.Click += value_Click;
+                    _ToolStripTextBox2.Click += ToolStripTextBox2_Click;
                 }
             }
         }
